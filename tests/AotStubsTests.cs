@@ -33,11 +33,12 @@ namespace AotStubsExample.Tests
             var stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static)
                 .Where(method => method.Name.EndsWith("_op_" + operatorName))
                 .ToList();
+            var preserved = PlayerBuild.PreservedStubs(typeof(AotStubs)).ToList();
 
             Assert.Equal(count, stubs.Count);
             Assert.All(stubs, stub =>
             {
-                Assert.Contains(stub, PlayerBuild.PreservedStubs(typeof(AotStubs)));
+                Assert.Contains(stub, preserved);
                 Assert.Equal(expected, PlayerBuild.KeptMembers(stub));
             });
         }
