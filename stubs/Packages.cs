@@ -1,10 +1,10 @@
 // Stand-in for the Unity packages whose types AotStubs declares locals of (UI, TextMesh Pro,
-// Timeline and Visual Scripting). Each type is empty and derives from UnityEngine.Object, so that
-// it takes that class's operators, as the stubs expect.
+// Timeline and Visual Scripting). Each type is empty and derives from UnityEngine.Object (Image
+// through Graphic, its base), so that it takes that class's operators, as the stubs expect.
 namespace UnityEngine.UI
 {
     public class Graphic : Object { }
-    public class Image : Object { }
+    public class Image : Graphic { }
     public class Button : Object { }
     public class Dropdown : Object { }
     public class InputField : Object { }
